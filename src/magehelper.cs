@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Drawing;
 using System.Linq;
 using System.Net;
@@ -129,7 +130,7 @@ namespace magehelper
 
             try
             {
-                git_version = client.DownloadString("https://api.updates.example/updates/magehelper");
+                git_version = client.DownloadString(ConfigurationManager.AppSettings["update_url"]);
             }
             catch
             {

@@ -1,5 +1,9 @@
 using System;
+using System.Configuration;
 using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using magehelper;
 using Xunit;
@@ -251,6 +255,37 @@ namespace magehelper.Tests
             var menu = Find<MenuStrip>(main, "menuStrip1");
             menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Über").PerformClick();
             Assert.Equal("Magehelper Version 1.0.0.0", Dialog<about>().version.Text);
+        }
+
+        [Fact]
+        public void Shown_window_opens_the_updater_only_when_the_server_names_another_version()
+        {
+            foreach (var (version, updates) in new[] { ("9.9", 1), ("1.0.0.0", 0), (null, 0) })
+            {
+                var server = new HttpListener();
+                server.Prefixes.Add(ConfigurationManager.AppSettings["update_url"].Replace("magehelper", ""));
+                if (version != null)
+                {
+                    server.Start();
+                    Task.Run(() =>
+                    {
+                        var request = server.GetContext();
+                        byte[] body = Encoding.UTF8.GetBytes(version);
+                        request.Response.OutputStream.Write(body, 0, body.Length);
+                        request.Response.Close();
+                    });
+                }
+
+                var window = new MageHelperForm();
+                window.Show();
+                Application.DoEvents();
+                server.Close();
+
+                Assert.Equal(updates, Application.OpenForms.OfType<updater>().Count());
+                Click(window, "add_stabzauber");
+                Assert.Single(Application.OpenForms.OfType<dialog_stabzauber>());
+                Dispose();
+            }
         }
     }
 }
