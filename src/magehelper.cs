@@ -163,6 +163,7 @@ namespace magehelper
             }
 
             reset_tool();
+            fileName = "";
 
         }
         private void load_Click(object sender, EventArgs e)
@@ -259,6 +260,8 @@ namespace magehelper
             XmlNode fuenf_x = doc.GetElementsByTagName("fuenf")[0];
 
             if (String.Equals(fuenf_x.InnerText, "true", StringComparison.OrdinalIgnoreCase)) flammenschwert_fuenf.Checked = true;
+
+            if (String.Equals(doc.GetElementsByTagName("apport")[0].InnerText, "true", StringComparison.OrdinalIgnoreCase)) apport.Checked = true;
 
             if (zauberspeicher)
             {
@@ -775,7 +778,7 @@ namespace magehelper
 
             }
 
-            switch (data_material)
+            if (ui) switch (data_material)
             {
                 case 4:
 
@@ -846,6 +849,7 @@ namespace magehelper
             zauber_merkmal.Add(merkmal);
             zauber_komplex.Add(komplex);
             zauber_speicher.Add(speicher);
+            zauber_kosten.Add(kosten);
 
             if (data_material == 7 && merkmal.IndexOf("Humus") != -1)
             {
@@ -866,8 +870,6 @@ namespace magehelper
 
             }
 
-            zauber_kosten.Add(kosten);
-
             speicher_verbraucht[speicher] += kosten;
 
             Zauberspeicher_punkte(speicher);
@@ -881,6 +883,7 @@ namespace magehelper
 
         public void f_add_timer(string name, int kr)
         {
+            timer_name.Add(name);
 
             if (kr > 100)
             {
@@ -894,8 +897,6 @@ namespace magehelper
 
                 name = name + " " + kr + "KR";
             }
-
-            timer_name.Add(name);
 
             timer_kr.Add(kr);
 
@@ -944,7 +945,7 @@ namespace magehelper
                     {
 
                         timer[i].Controls[1].Text = name_rest;
-                        timer[i].Tag = kr_rest;
+                        timer_kr[i] = kr_rest;
 
                     }
 

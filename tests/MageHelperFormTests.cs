@@ -1,11 +1,13 @@
 using System;
+using System.ComponentModel;
 using System.Configuration;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using magehelper;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -15,7 +17,7 @@ namespace magehelper.Tests
     // Drives the main window and its dialogs as a user would: fills their controls and clicks their buttons.
     public class MageHelperFormTests : IDisposable
     {
-        protected readonly MageHelperForm main = new MageHelperForm();
+        private readonly MageHelperForm main = new MageHelperForm();
 
         public MageHelperFormTests()
         {
@@ -28,18 +30,18 @@ namespace magehelper.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
         }
 
-        protected static T Find<T>(Control parent, string name) where T : Control
+        private static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
         }
 
-        protected static T Dialog<T>() where T : Form
+        private static T Dialog<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Single();
         }
 
         // Under Mono a button on a tab page that is not selected ignores PerformClick: select its tab first.
-        protected static void Click(Button b)
+        private static void Click(Button b)
         {
             for (Control c = b.Parent; c != null; c = c.Parent)
             {
@@ -49,19 +51,19 @@ namespace magehelper.Tests
             Application.DoEvents();
         }
 
-        protected static void Click(Control parent, string name)
+        private static void Click(Control parent, string name)
         {
             Click(Find<Button>(parent, name));
         }
 
-        protected string Afv => Find<Label>(main, "anzeige_afv").Text;
+        private string Afv => Find<Label>(main, "anzeige_afv").Text;
 
-        protected Panel Row(string panel, string text)
+        private Panel Row(string panel, string text)
         {
             return Find<Panel>(main, panel).Controls.OfType<Panel>().SingleOrDefault(p => p.Controls.OfType<TextBox>().Single().Text == text);
         }
 
-        protected void AddStabzauber(string name, int punkte, string merkmal = null)
+        private void AddStabzauber(string name, int punkte, string merkmal = null)
         {
             Click(main, "add_stabzauber");
             var d = Dialog<dialog_stabzauber>();
@@ -71,7 +73,7 @@ namespace magehelper.Tests
             Click(d, "btn_ok");
         }
 
-        protected void FormatSpeicher(int vp, params int[] speicher)
+        private void FormatSpeicher(int vp, params int[] speicher)
         {
             AddStabzauber("Zauberspeicher", vp);
             var format = Dialog<Zauberspeicher_format>();
@@ -83,12 +85,12 @@ namespace magehelper.Tests
             Click(format, "btn_ok");
         }
 
-        protected string SpeicherRest(int index)
+        private string SpeicherRest(int index)
         {
             return Find<FlowLayoutPanel>(main, "uebersicht_speicher").Controls[index].Controls[2].Text;
         }
 
-        protected void AddZauber(string name, string merkmal, int kosten, int speicher)
+        private void AddZauber(string name, string merkmal, int kosten, int speicher)
         {
             Click(main, "add_zauber");
             var d = Dialog<dialog_zauber>();
@@ -100,7 +102,7 @@ namespace magehelper.Tests
             Click(d, "btn_ok");
         }
 
-        protected void AddTimer(string name, int kr)
+        private void AddTimer(string name, int kr)
         {
             Click(main, "add_timer");
             var d = Dialog<dialog_timer>();
@@ -189,24 +191,91 @@ namespace magehelper.Tests
             Assert.Equal("8", SpeicherRest(1));
         }
 
+        // The file dialogs are modal: give them their file name and raise their FileOk, as their OK button does.
+        private static void FileOk(MageHelperForm window, string dialog, string file)
+        {
+            var d = (FileDialog)typeof(MageHelperForm).GetField(dialog, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
+            d.FileName = file;
+            typeof(FileDialog).GetMethod("OnFileOk", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { new CancelEventArgs() });
+        }
+
+        private MageHelperForm SaveAndLoad(string file)
+        {
+            FileOk(main, "dialog_save", file);
+            var loaded = new MageHelperForm();
+            loaded.Show();
+            FileOk(loaded, "dialog_load", file);
+            return loaded;
+        }
+
+        private static string[] Texts(Control parent, string panel)
+        {
+            return Find<Panel>(parent, panel).Controls.OfType<Panel>().Select(p => p.Controls.OfType<TextBox>().Single().Text).ToArray();
+        }
+
         [Fact]
-        public void Material_changes_the_volumenpunkte_of_stabzauber()
+        public void Saved_staff_loads_back_the_same_and_saves_the_same_file()
+        {
+            Find<ComboBox>(main, "material").SelectedIndex = 7;
+            FormatSpeicher(1, 20);
+            AddZauber("Wipfellauf", "Elementar (Humus)", 5, 0);
+            Find<CheckBox>(main, "apport").Checked = true;
+            AddStabzauber("Hammer des Magus", 3);
+            Find<NumericUpDown>(Dialog<dialog_rkp>(), "input_rkp").Value = 4;
+            Click(Dialog<dialog_rkp>(), "submit");
+            AddStabzauber("Merkmalsfokus", 2, "Einfluss");
+            AddTimer("Armatrutz", 10);
+            Click(Find<Panel>(main, "uebersicht_timer").Controls[0].Controls.OfType<Button>().First(b => b.Text == "1 KR weiter"));
+            string first = Path.GetTempFileName(), second = Path.GetTempFileName();
+            var loaded = SaveAndLoad(first);
+            FileOk(loaded, "dialog_save", second);
+
+            Assert.Equal(File.ReadAllText(first), File.ReadAllText(second));
+            Assert.Equal("16", SpeicherRest(0));
+            Assert.Equal("16", Find<FlowLayoutPanel>(loaded, "uebersicht_speicher").Controls[0].Controls[2].Text);
+            Assert.Equal(Afv, Find<Label>(loaded, "anzeige_afv").Text);
+            Assert.True(Find<CheckBox>(loaded, "apport").Checked);
+            Assert.Equal(Texts(main, "uebersicht_stabzauber"), Texts(loaded, "uebersicht_stabzauber"));
+            Assert.Equal(new[] { "Armatrutz 9KR" }, Texts(loaded, "uebersicht_timer"));
+        }
+
+        [Fact]
+        public void Neu_forgets_the_file_so_Speichern_does_not_overwrite_it()
+        {
+            string file = Path.GetTempFileName();
+            FileOk(main, "dialog_save", file);
+            string saved = File.ReadAllText(file);
+            var datei = Find<MenuStrip>(main, "menuStrip1").Items.Cast<ToolStripMenuItem>().Single(i => i.Text == "Datei");
+            datei.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Neu").PerformClick();
+            Find<ComboBox>(main, "material").SelectedIndex = 3;
+
+            // The save dialog is modal: cancel it once it is up.
+            var cancel = new Timer { Interval = 300 };
+            cancel.Tick += (sender, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList()) f.Close(); };
+            cancel.Start();
+            datei.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Speichern").PerformClick();
+            cancel.Dispose();
+            Assert.Equal(saved, File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void Material_changes_the_volumenpunkte_of_stabzauber_once_also_when_loaded()
         {
             var material = Find<ComboBox>(main, "material");
-            material.SelectedIndex = 4;
-            AddStabzauber("Modifikationsfokus", 5);
-            AddStabzauber("Flammenschwert", 2);
-            Assert.Equal("17", Afv);
-            material.SelectedIndex = 6;
-            AddStabzauber("Merkmalsfokus", 5, "Antimage");
-            Assert.Equal("14", Afv);
             material.SelectedIndex = 8;
-            Assert.Equal("13", Afv);
             AddStabzauber("Merkmalsfokus", 2, "Einfluss");
             AddStabzauber("Merkmalsfokus", 2, "Herrschaft");
             AddStabzauber("Kraftfokus", 3);
-            Assert.Equal("8", Afv);
+            Assert.Equal("18", Afv);
+            material.SelectedIndex = 4;
+            AddStabzauber("Modifikationsfokus", 5);
+            AddStabzauber("Flammenschwert", 2);
+            Assert.Equal("12", Afv);
+            material.SelectedIndex = 6;
+            AddStabzauber("Merkmalsfokus", 5, "Antimage");
+            Assert.Equal("9", Afv);
             Assert.NotNull(Row("uebersicht_stabzauber", "Merkmalsfokus (Herrschaft)"));
+            Assert.Equal("9", Find<Label>(SaveAndLoad(Path.GetTempFileName()), "anzeige_afv").Text);
         }
 
         [Fact]
