@@ -85,9 +85,14 @@ namespace magehelper.Tests
             Click(format, "btn_ok");
         }
 
-        private string SpeicherRest(int index)
+        private static string SpeicherRest(Control window, int index)
         {
-            return Find<FlowLayoutPanel>(main, "uebersicht_speicher").Controls[index].Controls[2].Text;
+            return Find<FlowLayoutPanel>(window, "uebersicht_speicher").Controls[index].Controls[2].Text;
+        }
+
+        private static void KrWeiter(Control row)
+        {
+            Click(row.Controls.OfType<Button>().First(b => b.Text == "1 KR weiter"));
         }
 
         private void AddZauber(string name, string merkmal, int kosten, int speicher)
@@ -158,8 +163,8 @@ namespace magehelper.Tests
             Assert.True(format.IsDisposed);
 
             Assert.Equal(new[] { "Speicher 1", "Speicher 2" }, Find<FlowLayoutPanel>(main, "uebersicht_speicher").Controls.Cast<Control>().Select(c => c.Name));
-            Assert.Equal("15", SpeicherRest(0));
-            Assert.Equal("5", SpeicherRest(1));
+            Assert.Equal("15", SpeicherRest(main, 0));
+            Assert.Equal("5", SpeicherRest(main, 1));
             Assert.True(Find<Button>(main, "add_zauber").Enabled);
 
             Click(Row("uebersicht_stabzauber", "Zauberspeicher").Controls.OfType<Button>().Single());
@@ -183,12 +188,12 @@ namespace magehelper.Tests
         {
             FormatSpeicher(1, 12, 8);
             AddZauber("Ignifaxius", "Elementar (Feuer)", 7, 1);
-            Assert.Equal("12", SpeicherRest(0));
-            Assert.Equal("1", SpeicherRest(1));
+            Assert.Equal("12", SpeicherRest(main, 0));
+            Assert.Equal("1", SpeicherRest(main, 1));
             var row = Find<FlowLayoutPanel>(main, "uebersicht_speicher").Controls[1].Controls[3].Controls.Cast<Control>().Single();
             Assert.Equal("Ignifaxius", row.Controls.OfType<TextBox>().Single().Text);
             Click(row.Controls.OfType<Button>().Single());
-            Assert.Equal("8", SpeicherRest(1));
+            Assert.Equal("8", SpeicherRest(main, 1));
         }
 
         // The file dialogs are modal: give them their file name and raise their FileOk, as their OK button does.
@@ -225,14 +230,14 @@ namespace magehelper.Tests
             Click(Dialog<dialog_rkp>(), "submit");
             AddStabzauber("Merkmalsfokus", 2, "Einfluss");
             AddTimer("Armatrutz", 10);
-            Click(Find<Panel>(main, "uebersicht_timer").Controls[0].Controls.OfType<Button>().First(b => b.Text == "1 KR weiter"));
+            KrWeiter(Find<Panel>(main, "uebersicht_timer").Controls[0]);
             string first = Path.GetTempFileName(), second = Path.GetTempFileName();
             var loaded = SaveAndLoad(first);
             FileOk(loaded, "dialog_save", second);
 
             Assert.Equal(File.ReadAllText(first), File.ReadAllText(second));
-            Assert.Equal("16", SpeicherRest(0));
-            Assert.Equal("16", Find<FlowLayoutPanel>(loaded, "uebersicht_speicher").Controls[0].Controls[2].Text);
+            Assert.Equal("16", SpeicherRest(main, 0));
+            Assert.Equal("16", SpeicherRest(loaded, 0));
             Assert.Equal(Afv, Find<Label>(loaded, "anzeige_afv").Text);
             Assert.True(Find<CheckBox>(loaded, "apport").Checked);
             Assert.Equal(Texts(main, "uebersicht_stabzauber"), Texts(loaded, "uebersicht_stabzauber"));
@@ -285,12 +290,12 @@ namespace magehelper.Tests
             material.SelectedIndex = 7;
             FormatSpeicher(1, 20);
             AddZauber("Wipfellauf", "Elementar (Humus)", 5, 0);
-            Assert.Equal("16", SpeicherRest(0));
+            Assert.Equal("16", SpeicherRest(main, 0));
             AddZauber("Frigifaxius", "Elementar (Eis)", 5, 0);
-            Assert.Equal("10", SpeicherRest(0));
+            Assert.Equal("10", SpeicherRest(main, 0));
             material.SelectedIndex = 9;
             AddZauber("Transversalis", "Limbus", 5, 0);
-            Assert.Equal("6", SpeicherRest(0));
+            Assert.Equal("6", SpeicherRest(main, 0));
         }
 
         [Fact]
@@ -312,9 +317,9 @@ namespace magehelper.Tests
         {
             AddTimer("Armatrutz", 2);
             var row = Row("uebersicht_timer", "Armatrutz 2KR");
-            Click(row.Controls.OfType<Button>().First(b => b.Text == "1 KR weiter"));
+            KrWeiter(row);
             Assert.Equal("Armatrutz 1KR", row.Controls.OfType<TextBox>().Single().Text);
-            Click(row.Controls.OfType<Button>().First(b => b.Text == "1 KR weiter"));
+            KrWeiter(row);
             Assert.Empty(Find<Panel>(main, "uebersicht_timer").Controls);
         }
 
