@@ -351,6 +351,7 @@ namespace magehelper
             remove_zauberspeicher();
             rows[0] = 0;
             rows[1] = 0;
+            afv();
             file_changed = false;
         }
 
