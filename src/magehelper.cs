@@ -344,6 +344,7 @@ namespace magehelper
             stabzauber_name.Clear();
             stabzauber_merkmal.Clear();
             stabzauber_punkte.Clear();
+            merkmalsfoki.Clear();
             uebersicht_timer.Controls.Clear();
             timer.Clear();
             timer_kr.Clear();

@@ -247,14 +247,16 @@ namespace magehelper.Tests
         [Fact]
         public void Neu_starts_a_fresh_staff_and_forgets_the_file_so_Speichern_does_not_overwrite_it()
         {
-            AddStabzauber("Kraftfokus", 5);
+            AddStabzauber("Merkmalsfokus", 5, "Einfluss");
             string file = Path.GetTempFileName();
             FileOk(main, "dialog_save", file);
             string saved = File.ReadAllText(file);
             var datei = Find<MenuStrip>(main, "menuStrip1").Items.Cast<ToolStripMenuItem>().Single(i => i.Text == "Datei");
             datei.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Neu").PerformClick();
             Assert.Equal("24", Afv);
-            Find<ComboBox>(main, "material").SelectedIndex = 3;
+            Find<ComboBox>(main, "material").SelectedIndex = 8;
+            AddStabzauber("Merkmalsfokus", 2, "Herrschaft");
+            Assert.Equal("21", Afv);
 
             // The save dialog is modal: cancel it once it is up.
             var cancel = new Timer { Interval = 300 };
