@@ -747,10 +747,10 @@ namespace magehelper
         public void f_add_stabzauber(string name, string merkmal, int punkte, Boolean ui)
         {
 
-            if (name == "Merkmalsfokus")
+            if (name.StartsWith("Merkmalsfokus"))
             {
                 merkmalsfoki.Add(merkmal);
-                name = name + " (" + merkmal + ")";
+                if (name == "Merkmalsfokus") name = name + " (" + merkmal + ")";
             }
             else if (name == "Zauberspeicher")
             {
@@ -1160,6 +1160,7 @@ namespace magehelper
                     afv();
 
                     stabzauber_name.RemoveAt(i);
+                    if (name.StartsWith("Merkmalsfokus")) merkmalsfoki.Remove(stabzauber_merkmal[i]);
                     stabzauber_merkmal.RemoveAt(i);
                     stabzauber_punkte.RemoveAt(i);
 

@@ -268,7 +268,7 @@ namespace magehelper.Tests
         }
 
         [Fact]
-        public void Material_changes_the_volumenpunkte_of_stabzauber_once_also_when_loaded()
+        public void Material_changes_the_volumenpunkte_of_stabzauber_once_also_when_loaded_and_counts_the_foci_on_the_staff()
         {
             var material = Find<ComboBox>(main, "material");
             material.SelectedIndex = 8;
@@ -284,7 +284,15 @@ namespace magehelper.Tests
             AddStabzauber("Merkmalsfokus", 5, "Antimage");
             Assert.Equal("9", Afv);
             Assert.NotNull(Row("uebersicht_stabzauber", "Merkmalsfokus (Herrschaft)"));
-            Assert.Equal("9", Find<Label>(SaveAndLoad(Path.GetTempFileName()), "anzeige_afv").Text);
+            string file = Path.GetTempFileName();
+            Assert.Equal("9", Find<Label>(SaveAndLoad(file), "anzeige_afv").Text);
+
+            // The loaded foci count, and a deleted one no longer does.
+            FileOk(main, "dialog_load", file);
+            material.SelectedIndex = 8;
+            Click(Row("uebersicht_stabzauber", "Merkmalsfokus (Herrschaft)").Controls.OfType<Button>().Single());
+            AddStabzauber("Merkmalsfokus", 2, "Herrschaft");
+            Assert.Equal("8", Afv);
         }
 
         [Fact]
