@@ -634,7 +634,7 @@ namespace magehelper
 
                 if (flammenschwertVier)
                 {
-                    afv_gesamt += -7;
+                    afv_gesamt -= 7;
                 }
 
             }
@@ -787,7 +787,7 @@ namespace magehelper
                     if (name == "Modifikationsfokus")
                     {
 
-                        punkte += -1;
+                        punkte -= 1;
 
                     }
                     if (name == "Flammenschwert")
@@ -801,7 +801,7 @@ namespace magehelper
                 case 6:
                     if (merkmal == "Antimage")
                     {
-                        punkte += -2;
+                        punkte -= 2;
                     }
                     break;
 
@@ -820,7 +820,7 @@ namespace magehelper
                     if (fokus == 2)
                     {
 
-                        punkte += -1;
+                        punkte -= 1;
 
                     }
 
@@ -856,7 +856,7 @@ namespace magehelper
             if (data_material == 7 && merkmal.IndexOf("Humus") != -1)
             {
 
-                kosten += -1;
+                kosten -= 1;
 
             }
             else if (data_material == 7 && merkmal.IndexOf("Eis") != -1)
@@ -868,7 +868,7 @@ namespace magehelper
             else if (data_material == 9 && merkmal.IndexOf("Limbus") != -1)
             {
 
-                kosten += -1;
+                kosten -= 1;
 
             }
 
@@ -1156,7 +1156,7 @@ namespace magehelper
                 {
                     del = i;
                     name = stabzauber[i].Name;
-                    afv_verbraucht += -int.Parse(stabzauber[i].Tag.ToString());
+                    afv_verbraucht -= int.Parse(stabzauber[i].Tag.ToString());
                     afv();
 
                     stabzauber_name.RemoveAt(i);
@@ -1198,7 +1198,7 @@ namespace magehelper
                 if (btn.Parent.Equals(zauber[i]))
                 {
                     del = i;
-                    speicher_verbraucht[zauber_speicher[i]] += -int.Parse(zauber[i].Tag.ToString());
+                    speicher_verbraucht[zauber_speicher[i]] -= int.Parse(zauber[i].Tag.ToString());
                     Zauberspeicher_punkte(zauber_speicher[i]);
 
                     zauber_name.RemoveAt(i);
