@@ -191,7 +191,7 @@ namespace magehelper
 
         #region Datei
 
-        private void dialog_load_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        private void dialog_load_FileOk(object sender, CancelEventArgs e)
         {
 
             reset_tool();
@@ -319,7 +319,7 @@ namespace magehelper
 
         }
 
-        private void dialog_save_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        private void dialog_save_FileOk(object sender, CancelEventArgs e)
         {
 
             fileName = dialog_save.FileName;
@@ -628,9 +628,7 @@ namespace magehelper
             if (!flammenschwertFuenf)
             {
 
-                var summe = laenge_mod + material_mod + pasp.Value / 3;
-
-                afv_gesamt = (int)summe;
+                afv_gesamt = (int)(laenge_mod + material_mod + pasp.Value / 3);
 
                 if (flammenschwertVier)
                 {
@@ -654,8 +652,7 @@ namespace magehelper
             else
             {
 
-                var summe = afv_gesamt - afv_verbraucht;
-                anzeige_afv.Text = summe.ToString();
+                anzeige_afv.Text = (afv_gesamt - afv_verbraucht).ToString();
 
             }
 
@@ -693,7 +690,7 @@ namespace magehelper
             for (int i = 0; i < n; i++)
             {
 
-                dice.Add(rng.Next(1, (d + 1)));
+                dice.Add(rng.Next(1, d + 1));
 
             }
 
@@ -735,7 +732,7 @@ namespace magehelper
                 append = "Spezielle Erfahrung";
 
             }
-            else if (((dice.Count() > 1) && twenties > 1) || ((dice.Count()) == 1 && (twenties) == 1))
+            else if ((dice.Count() > 1 && twenties > 1) || (dice.Count() == 1 && twenties == 1))
             {
 
                 append = "Patzer!";
@@ -912,7 +909,7 @@ namespace magehelper
 
             int kr = Int32.Parse(p.Tag.ToString());
 
-            int kr_rest = Convert.ToInt32(kr) - 1;
+            int kr_rest = kr - 1;
 
             int sr_rest;
 
@@ -987,9 +984,9 @@ namespace magehelper
                 uebergeordnet.Margin = new Padding(0);
 
 
-                Label label = new Label { Font = (new Font("Arial", 12)), Text = "Speicher " + counter, Location = new Point(10, 5), };
-                Label speicherlabel = new Label { Font = (new Font("Arial", 12)), Text = "noch speicherbare AsP :", AutoSize = true, Location = new Point(10, 24) };
-                Label speicher_ls = new Label { Font = (new Font("Arial", 12)), Text = "", AutoSize = true, Location = new Point(187, 24) };
+                Label label = new Label { Font = new Font("Arial", 12), Text = "Speicher " + counter, Location = new Point(10, 5), };
+                Label speicherlabel = new Label { Font = new Font("Arial", 12), Text = "noch speicherbare AsP :", AutoSize = true, Location = new Point(10, 24) };
+                Label speicher_ls = new Label { Font = new Font("Arial", 12), Text = "", AutoSize = true, Location = new Point(187, 24) };
                 FlowLayoutPanel zaubericons = new FlowLayoutPanel { Size = new Size(335, 60), Location = new Point(0, 50), AutoSize = true, WrapContents = true, FlowDirection = FlowDirection.TopDown, Margin = new Padding(0) };
 
                 uebergeordnet.Controls.Add(label);
@@ -1149,7 +1146,7 @@ namespace magehelper
         {
             int del = 0;
             string name = "";
-            System.Windows.Forms.Button btn = sender as Button;
+            Button btn = sender as Button;
             for (int i = 0; i < stabzauber.Count(); i++)
             {
                 if (btn.Parent.Equals(stabzauber[i]))
@@ -1192,7 +1189,7 @@ namespace magehelper
         {
 
             int del = 0;
-            System.Windows.Forms.Button btn = sender as Button;
+            Button btn = sender as Button;
             for (int i = 0; i < zauber.Count(); i++)
             {
                 if (btn.Parent.Equals(zauber[i]))
@@ -1219,7 +1216,7 @@ namespace magehelper
 
         private void remove_timer(object sender, EventArgs e)
         {
-            System.Windows.Forms.Button btn = sender as Button;
+            Button btn = sender as Button;
 
             del_timer(btn.Parent as Panel);
 
@@ -1294,7 +1291,7 @@ namespace magehelper
         private void kr_down_Click(object sender, EventArgs e)
         {
 
-            System.Windows.Forms.Button btn = sender as Button;
+            Button btn = sender as Button;
 
             f_kr_down(btn.Parent as Panel);
 

@@ -30,16 +30,15 @@ namespace magehelper
 
         private void punkte()
         {
-            int temp = punkte_gesamt - punkte_verbraucht;
-            lb_punkte.Text = "Punkte verfügbar: " + temp.ToString();
-            punkte_verbleibend = temp;
+            punkte_verbleibend = punkte_gesamt - punkte_verbraucht;
+            lb_punkte.Text = "Punkte verfügbar: " + punkte_verbleibend.ToString();
         }
 
         private void add_speicher(object sender, EventArgs e)
         {
             if (input_punkte.Value > 0)
             {
-                int eingabe = int.Parse(input_punkte.Value.ToString());
+                int eingabe = Decimal.ToInt32(input_punkte.Value);
                 if (eingabe > punkte_verbleibend)
                 {
                     eingabe = punkte_verbleibend;
@@ -53,7 +52,7 @@ namespace magehelper
                     p.Name = "speicher" + row.ToString();
                     p.Size = new System.Drawing.Size(268, 30);
                     p.Tag = eingabe;
-                    p.Location = new System.Drawing.Point(0, (-30 + 30 * row));
+                    p.Location = new System.Drawing.Point(0, -30 + 30 * row);
                 TextBox t = new TextBox();
                     t.Size = new System.Drawing.Size(230, 19);
                     t.BorderStyle = BorderStyle.None;
@@ -104,7 +103,7 @@ namespace magehelper
             for (int i = remove_speicher_index, j = speicher.Count() - remove_speicher_index; i < speicher.Count(); i++, j--)
             {
                 int k = row - j;
-                speicher[i].Location = new System.Drawing.Point(0, (-30 + 30 * k));
+                speicher[i].Location = new System.Drawing.Point(0, -30 + 30 * k);
             }
             row--;
         }

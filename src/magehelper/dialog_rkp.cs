@@ -5,7 +5,6 @@ namespace magehelper
 {
     public partial class dialog_rkp : Form
     {
-        private int rkp;
         private string name;
         private MageHelperForm main;
         public dialog_rkp(string name, MageHelperForm main)
@@ -18,8 +17,7 @@ namespace magehelper
 
         private void submit_Click(object sender, EventArgs e)
         {
-            rkp = int.Parse(input_rkp.Value.ToString());
-            this.main.f_hammer_des_magus(rkp);
+            this.main.f_hammer_des_magus(Decimal.ToInt32(input_rkp.Value));
             Close();
         }
     }
