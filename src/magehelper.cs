@@ -105,13 +105,13 @@ namespace magehelper
             material.SelectedIndex = 0;
             file_changed = false;
         }
-        private void Form1_Shown(object sender, EventArgs e)
+        private void MageHelperForm_Shown(object sender, EventArgs e)
         {
 
             update();
 
         }
-        private void Form1_SizeChanged(object sender, EventArgs e)
+        private void MageHelperForm_SizeChanged(object sender, EventArgs e)
         {
             tabControl1.Size = new Size(this.Size.Width - 16, this.Size.Height - 67);
             uebersicht_speicher.Size = new Size(tabPage2.Size.Width, tabPage2.Size.Height - 40);
@@ -126,19 +126,19 @@ namespace magehelper
 
             string cur_version = about.version.Text.Replace("Magehelper Version ", "");
 
-            string git_version;
+            string server_version;
 
             try
             {
-                git_version = client.DownloadString(ConfigurationManager.AppSettings["update_url"]);
+                server_version = client.DownloadString(ConfigurationManager.AppSettings["update_url"]);
             }
             catch
             {
-                git_version = cur_version;
+                server_version = cur_version;
             }
 
 
-            if (cur_version != git_version)
+            if (cur_version != server_version)
             {
                 updater u = new updater();
                 u.Show();
@@ -307,11 +307,11 @@ namespace magehelper
                 foreach (XmlNode t in timer_x.ChildNodes)
                 {
 
-                    XmlNode timer_name = t.ChildNodes[0];
+                    XmlNode timer_name_x = t.ChildNodes[0];
 
-                    XmlNode timer_kr = t.ChildNodes[1];
+                    XmlNode timer_kr_x = t.ChildNodes[1];
 
-                    f_add_timer(timer_name.InnerText, Int32.Parse(timer_kr.InnerText));
+                    f_add_timer(timer_name_x.InnerText, Int32.Parse(timer_kr_x.InnerText));
 
                 }
 
@@ -1301,7 +1301,7 @@ namespace magehelper
 
         #region Sonstiges
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void MageHelperForm_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             if (file_changed)
@@ -1872,9 +1872,9 @@ namespace magehelper
             this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
             this.Name = "main";
             this.Text = "Magehelper";
-            this.FormClosing += new FormClosingEventHandler(this.Form1_FormClosing);
-            this.Shown += new EventHandler(this.Form1_Shown);
-            this.SizeChanged += new EventHandler(this.Form1_SizeChanged);
+            this.FormClosing += new FormClosingEventHandler(this.MageHelperForm_FormClosing);
+            this.Shown += new EventHandler(this.MageHelperForm_Shown);
+            this.SizeChanged += new EventHandler(this.MageHelperForm_SizeChanged);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
