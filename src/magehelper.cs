@@ -643,7 +643,7 @@ namespace magehelper
 
             }
 
-            if (((afv_gesamt - afv_verbraucht) > 0) && Apport)
+            if (afv_gesamt - afv_verbraucht > 0 && Apport)
             {
 
                 anzeige_afv.Text = "0";
